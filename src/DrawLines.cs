@@ -13,6 +13,13 @@ public class DrawLines : MonoBehaviour {
 	void DrawConnectingLines() {
         // Unity's bool conversion also treats a destroyed main point as unset.
         if(mainPoint && points.Length > 0) { // if main point & points are set in the inspector
+			GL.Begin(GL.LINES);
+			GL.Color(col);
+			foreach (GameObject point in points) {
+				GL.Vertex(mainPoint.transform.position);
+				GL.Vertex(point.transform.position);
+			}
+			GL.End();
         }
 	}
 

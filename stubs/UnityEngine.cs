@@ -62,11 +62,42 @@ namespace UnityEngine {
 		}
 	}
 
+	/// <summary>
+	/// Immediate-mode drawing. Its screen is standard output: End writes each line drawn since Begin.
+	/// </summary>
+	public static class GL {
+		public const int LINES = 1;
+		static Color color;
+		static List<Vector3> vertices = new List<Vector3>();
+
+		public static void Begin(int mode) {
+			vertices.Clear();
+		}
+
+		public static void Color(Color c) {
+			color = c;
+		}
+
+		public static void Vertex(Vector3 v) {
+			vertices.Add(v);
+		}
+
+		public static void End() {
+			for (int i = 1; i < vertices.Count; i += 2) {
+				Console.WriteLine("line {0} to {1} in {2}", vertices[i - 1], vertices[i], color);
+			}
+		}
+	}
+
 	public struct Vector3 {
 		public float x, y, z;
 
 		public Vector3(float x, float y, float z) {
 			this.x = x; this.y = y; this.z = z;
+		}
+
+		public override string ToString() {
+			return string.Format("({0}, {1}, {2})", x, y, z);
 		}
 	}
 
@@ -75,6 +106,10 @@ namespace UnityEngine {
 
 		public Color(float r, float g, float b, float a) {
 			this.r = r; this.g = g; this.b = b; this.a = a;
+		}
+
+		public override string ToString() {
+			return string.Format("RGBA({0}, {1}, {2}, {3})", r, g, b, a);
 		}
 	}
 }

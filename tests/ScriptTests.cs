@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -54,5 +55,22 @@ public class ScriptTests {
 			length => Assert.Equal(MetaData.TOTALPACKAGES, length));
 		Assert.Equal("com.jallefen.climbup.pkg1 0.99 200",
 			MetaData.PACKAGE_KEYS[0] + " " + MetaData.inappPackagesPrices[0] + " " + amounts[0]);
+	}
+
+	[Fact]
+	public void CameraDrawsALineFromTheMainPointToEachPoint() {
+		DrawLines lines = new GameObject("Lines").AddComponent<DrawLines>();
+		lines.points = new[] { new GameObject("A"), new GameObject("B") };
+		lines.points[0].transform.position = new Vector3(1, 2, 3);
+		lines.points[1].transform.position = new Vector3(4, 5, 6);
+		lines.col = new Color(0, 1, 0, 1);
+		StringWriter screen = new StringWriter();
+		Console.SetOut(screen);
+		lines.gameObject.SendMessage("OnPostRender");
+		Assert.Empty(screen.ToString());
+		lines.mainPoint = new GameObject("Main");
+		lines.gameObject.SendMessage("OnPostRender");
+		Assert.Equal("line (0, 0, 0) to (1, 2, 3) in RGBA(0, 1, 0, 1)\nline (0, 0, 0) to (4, 5, 6) in RGBA(0, 1, 0, 1)\n",
+			screen.ToString());
 	}
 }
